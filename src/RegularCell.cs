@@ -1,0 +1,34 @@
+using Telerik.WinControls.UI;
+using System;
+
+namespace TestTelerik
+{
+    /// <summary>
+    /// Plain cell, themed like a header cell.
+    /// </summary>
+    public class RegularCell : DetailListViewDataCellElement
+    {
+        public RegularCell(DetailListViewVisualItem owner, ListViewDetailColumn column)
+                : base(owner, column)
+        {
+        }
+
+        protected override Type ThemeEffectiveType
+        {
+            get
+            {
+                return typeof(DetailListViewHeaderCellElement);
+            }
+        }
+
+        /// <summary>
+        /// Accepts every column whose name is not "Color", without calling the base check.
+        /// </summary>
+        public override bool IsCompatible(ListViewDetailColumn data, object context)
+        {
+            if (data.Name != "Color")
+                return true;
+            return false;
+        }
+    }
+}
