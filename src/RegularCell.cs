@@ -22,11 +22,11 @@ namespace TestTelerik
         }
 
         /// <summary>
-        /// Accepts every column whose name is not "Color", without calling the base check.
+        /// Accepts every column whose name is not "Colore", without calling the base check.
         /// </summary>
         public override bool IsCompatible(ListViewDetailColumn data, object context)
         {
-            if (data.Name != "Color")
+            if (data.Name != "Colore")
                 return true;
             return false;
         }
